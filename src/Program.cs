@@ -18,9 +18,8 @@ namespace Rizz_O_Meter {
             string Name = Console.ReadLine();
 
             Random random = new Random();
-            // Next's upper bound is exclusive, so the score is always 1 to 99; raising the range
-            // to include 100 means passing 101.
-            int rizzlevel = random.Next(1, 100);
+            // Next's upper bound is exclusive, so 101 gives a score of 1 to 100.
+            int rizzlevel = random.Next(1, 101);
 
             Console.WriteLine("");
             Console.WriteLine("Calculating");
